@@ -9,6 +9,7 @@
 <p>Telefone: <asp:TextBox ID="tbTelefone" runat="server" /></p>
 <p>Mensagem: <asp:TextBox ID="tbMensagem" runat="server" TextMode="MultiLine" /></p>
 <p><asp:Button ID="btnEnviar" runat="server" Text="Enviar" OnClick="btnEnviar_Click" /></p>
+<p><asp:Label ID="lblErro" runat="server" EnableViewState="false" /></p>
 </form>
 </body>
 </html>

@@ -73,12 +73,17 @@ namespace Syvonix
 
             try
             {
-                // Send failures are swallowed, so the visitor sees no error and nothing is logged.
+                // A send failure is shown to the visitor.
                 Smtp.Send(Msg);
             }
             catch (Exception)
             {
-
+                lblErro.Text = "Não foi possível enviar o pedido. Tente novamente.";
+            }
+            finally
+            {
+                Msg.Dispose();
+                Smtp.Dispose();
             }
         }
     }

@@ -11,5 +11,7 @@ namespace Syvonix
         protected global::System.Web.UI.WebControls.TextBox tbMensagem;
 
         protected global::System.Web.UI.WebControls.Button btnEnviar;
+
+        protected global::System.Web.UI.WebControls.Label lblErro;
     }
 }
